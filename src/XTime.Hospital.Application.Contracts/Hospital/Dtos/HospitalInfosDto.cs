@@ -1,0 +1,16 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace QuaviNia.XTime.Hospital.Hospital.Dtos
+{
+    [Serializable]
+    public class HospitalInfosDto : EntityDto
+    {
+        public Guid HospitalId { get; set; }
+
+        public string Content { get; set; }
+
+        public string Config { get; set; }
+
+    }
+}

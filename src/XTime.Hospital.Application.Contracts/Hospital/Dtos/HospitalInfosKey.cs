@@ -1,0 +1,9 @@
+using System;
+
+namespace QuaviNia.XTime.Hospital.Hospital.Dtos
+{
+    public class HospitalInfosKey
+    {
+        public Guid HospitalId { get; set; }
+    }
+}
