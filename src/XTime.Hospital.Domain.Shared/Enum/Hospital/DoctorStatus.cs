@@ -1,0 +1,8 @@
+namespace QuaviNia.XTime.Hospital.Enum.Hospital
+{
+    public enum DoctorStatus
+    {
+        Disabled,
+        Enabled
+    }
+}

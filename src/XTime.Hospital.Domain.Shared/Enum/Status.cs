@@ -1,0 +1,8 @@
+namespace QuaviNia.XTime.Enum
+{
+    public enum Status
+    {
+        Disabled,
+        Enabled
+    }
+}

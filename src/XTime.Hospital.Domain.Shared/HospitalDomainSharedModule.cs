@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Hospital
+{
+    public class HospitalDomainSharedModule : AbpModule
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace QuaviNia.XTime.Hospital.Localization
+{
+    public class HospitalResource
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+// Stands in for the ABP Framework (Volo.Abp), which the package registry here does not serve.
+using Volo.Abp.Modularity;
+
+namespace Volo.Abp.Application
+{
+    public class AbpDddApplicationContractsModule : AbpModule
+    {
+
+    }
+}

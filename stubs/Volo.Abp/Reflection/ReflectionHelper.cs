@@ -1,0 +1,19 @@
+// Stands in for the ABP Framework (Volo.Abp), which the package registry here does not serve.
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace Volo.Abp.Reflection
+{
+    public static class ReflectionHelper
+    {
+        public static string[] GetPublicConstantsRecursively(Type type)
+        {
+            return type.GetFields(BindingFlags.Public | BindingFlags.Static)
+                .Where(field => field.IsLiteral)
+                .Select(field => field.GetRawConstantValue().ToString())
+                .Concat(type.GetNestedTypes(BindingFlags.Public).SelectMany(GetPublicConstantsRecursively))
+                .ToArray();
+        }
+    }
+}
