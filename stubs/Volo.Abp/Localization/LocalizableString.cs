@@ -1,5 +1,6 @@
 // Stands in for the ABP Framework (Volo.Abp), which the package registry here does not serve.
 using System;
+using Microsoft.Extensions.Localization;
 
 namespace Volo.Abp.Localization
 {
@@ -18,6 +19,11 @@ namespace Volo.Abp.Localization
         public static LocalizableString Create<TResource>(string name)
         {
             return new LocalizableString(typeof(TResource), name);
+        }
+
+        public LocalizedString Localize(IStringLocalizerFactory stringLocalizerFactory)
+        {
+            return stringLocalizerFactory.Create(ResourceType)[Name];
         }
     }
 }
